@@ -1,0 +1,13 @@
+namespace IxroVex.WWAN
+{
+	/// <summary>
+	/// Values are sequential from zero; Max marks the end and is not a real state.
+	/// </summary>
+	public enum WWAN_CELLULAR_CLASS : uint
+	{
+		WwanCellularClassUnknown,
+		WwanCellularClassGsm,
+		WwanCellularClassCdma,
+		WwanCellularClassMax
+	}
+}

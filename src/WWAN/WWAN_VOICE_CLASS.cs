@@ -1,0 +1,14 @@
+namespace IxroVex.WWAN
+{
+	/// <summary>
+	/// Values are sequential from zero; Max marks the end and is not a real class.
+	/// </summary>
+	public enum WWAN_VOICE_CLASS : uint
+	{
+		WwanVoiceClassUnknown,
+		WwanVoiceClassNoVoice,
+		WwanVoiceClassSeparateVoiceData,
+		WwanVoiceClassSimultaneousVoiceData,
+		WwanVoiceClassMax
+	}
+}

@@ -50,7 +50,7 @@ namespace IxroVex.Runtime.InteropServices
     public static int Sizeof(object structure)
     {
       return Fields(structure.GetType()).Sum(field =>
-        AttributeOf(field)?.Sizeof(structure, field) ?? SizeOf(field.FieldType));
+        AttributeOf(field)?.Sizeof(structure, field) ?? FieldSize(field.FieldType));
     }
 
     private static FieldInfo[] Fields(Type type)
@@ -64,7 +64,7 @@ namespace IxroVex.Runtime.InteropServices
       return field.GetCustomAttributes(false).OfType<IMarshalAttribute>().FirstOrDefault();
     }
 
-    private static int SizeOf(Type type)
+    private static int FieldSize(Type type)
     {
       if (type == typeof(int) || type == typeof(uint) || type == typeof(bool))
         return 4;

@@ -16,6 +16,6 @@ namespace IxroVex.Sound
     /// <summary>
     /// Specifies an asynchronous play with looping.
     /// </summary>
-    AsynchronousLoop = 0x8 | 0x1
+    AsynchronousLoop = 0x8 | Asynchronous
   }
 }

@@ -77,7 +77,7 @@ namespace IxroVex.Keyboard
     LetterKeyProposedEventArgs eventArgs);
 
   /// <summary>
-  /// Represents the method that handles the ModifierKey event.
+  /// Represents the method that handles the LetterKeyCompleted event.
   /// </summary>
   public delegate void LetterKeyCompletedHandler (
     object sender, 

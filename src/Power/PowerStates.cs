@@ -45,7 +45,7 @@ namespace IxroVex.Power
     /// </summary>
     Critical      = 0x00040000,
     /// <summary>
-    /// Boot has no doc comment, unlike its neighbours; its value is the bit 0x80000.
+    /// 0x80000
     /// </summary>
     Boot          = 0x00080000,
     /// <summary>

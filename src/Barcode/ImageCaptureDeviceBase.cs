@@ -32,8 +32,6 @@ namespace IxroVex.Barcode.ScannerServices
   {
     string Name { get; set; }
 
-    void Dispose();
-
     void DefaultSettings();
 
     void CaptureImage(System.IO.FileInfo fileSpecification);

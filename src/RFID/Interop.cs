@@ -25,7 +25,6 @@ namespace IxroVex.RFID
   /// </summary>
   internal interface RfidReaderBase : IDisposable
   {
-    void Dispose();
     string[] GetReaderInformation();
     string[] EnumerateSupportedTags();
     int ScanForAvailableTags();
